@@ -11,6 +11,34 @@ namespace BaseballSimulator {
         ///</summary>
         public partial class BattingRow : global::System.Data.DataRow {
             
+            private BattingDataTable tableBatting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BattingRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBatting = ((BattingDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string playerID {
+                get {
+                    return ((string)(this[this.tableBatting.playerIDColumn]));
+                }
+                set {
+                    this[this.tableBatting.playerIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short yearID {
+                get {
+                    return ((short)(this[this.tableBatting.yearIDColumn]));
+                }
+                set {
+                    this[this.tableBatting.yearIDColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short stint {
                 get {
