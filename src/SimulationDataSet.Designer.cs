@@ -675,6 +675,8 @@ namespace BaseballSimulator {
                 this.columnnameNick.MaxLength = 255;
                 this.columnbats.MaxLength = 1;
                 this.columnthrows.MaxLength = 1;
+                this.columndebut.DateTimeMode = global::System.Data.DataSetDateTime.Unspecified;
+                this.columnfinalGame.DateTimeMode = global::System.Data.DataSetDateTime.Unspecified;
                 this.columncollege.MaxLength = 50;
                 this.columnlahman40ID.MaxLength = 9;
                 this.columnlahman45ID.MaxLength = 9;

@@ -52,6 +52,7 @@ namespace BaseballSimulator.Tests {
             string path = Path.GetTempFileName();
             try {
                 Filled().WriteXml(path);
+                Assert.Contains("<debut>1954-04-13T00:00:00</debut>", File.ReadAllText(path));
                 SimulationDataSet loaded = new SimulationDataSet();
                 loaded.ReadXml(path);
                 AssertHoldsFilledRows(loaded);
